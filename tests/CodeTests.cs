@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace LORVETRO.Constant.Tests
+{
+    public class CodeTests
+    {
+        /// <summary>
+        /// The values that two or more of the matching consts share, each with the names that
+        /// share it.
+        /// </summary>
+        private static Dictionary<object, string[]> Shared(IEnumerable<KeyValuePair<string, object>> consts) =>
+            consts.GroupBy(c => c.Value).Where(g => g.Count() > 1)
+                .ToDictionary(g => g.Key, g => g.Select(c => c.Key).ToArray());
+
+        /// <summary>
+        /// The message codes of one series in a class: the series letters followed by a number.
+        /// </summary>
+        private static List<KeyValuePair<string, object>> Codes(Type type, string series) =>
+            Members.Consts(type, ".").Where(c => c.Value is string s && Regex.IsMatch(s, "^" + series + "[0-9]+$")).ToList();
+
+        [Fact]
+        public void AclModuleNumbersAreSharedOnlyWhereTheClassSaysSo()
+        {
+            Dictionary<object, string[]> shared = Shared(Members.Consts(typeof(ACLConstants), "."));
+            Assert.Equal(
+                new[] { 63, 64, 65, 66, 67, 68, 69, 70, 76, 77, 170, 493, 494 },
+                shared.Keys.Cast<int>().OrderBy(v => v));
+            Assert.All(shared.Values, names => Assert.Equal(2, names.Length));
+            Assert.Contains(nameof(ACLConstants.C_ACL_SysBook_Stop), shared[170]);
+        }
+
+        public static TheoryData<Type, string> MessageSeries => new TheoryData<Type, string>
+        {
+            { typeof(AdminConstants), "WA" },
+            { typeof(IPOConstants), "IPO" },
+            { typeof(eBuzzConstants), "WAEB" },
+            { typeof(SMSBasedSrvsConstants), "SMSSRV" },
+            { typeof(MFConstants), "MF" },
+        };
+
+        [Theory]
+        [MemberData(nameof(MessageSeries))]
+        public void MessageCodesAreUniqueWithinTheirSeries(Type type, string series)
+        {
+            List<KeyValuePair<string, object>> codes = Codes(type, series);
+            Assert.NotEmpty(codes);
+            Dictionary<object, string[]> shared = Shared(codes);
+            if (type == typeof(MFConstants))
+            {
+                Assert.Equal(new object[] { MFConstants.C_S_ERROR_AMCNAME_EXIST }, shared.Keys);
+                Assert.Equal(new[] { nameof(MFConstants.C_S_ERROR_AMCNAME_EXIST), nameof(MFConstants.C_S_ERROR_RTANAME_EXIST) },
+                    shared[MFConstants.C_S_ERROR_AMCNAME_EXIST]);
+            }
+            else
+            {
+                Assert.Empty(shared);
+            }
+        }
+
+        [Fact]
+        public void EbuzzCodesStopAtWaeb94()
+        {
+            Assert.Equal(94, Codes(typeof(eBuzzConstants), "WAEB").Max(c => int.Parse(((string)c.Value).Substring(4))));
+        }
+
+        [Fact]
+        public void RecommendationEventsMirrorOnLongAndShortSides()
+        {
+            List<KeyValuePair<string, object>> events = Members.Consts(typeof(eBuzzConstants), "^C_S_RECO_.*(LONG|SHORT)");
+            Dictionary<string, int> byName = events.ToDictionary(c => c.Key, c => int.Parse((string)c.Value));
+            Assert.Equal(events.Count, byName.Values.Distinct().Count());
+            foreach (KeyValuePair<string, int> longEvent in byName.Where(e => e.Key.Contains("LONG")))
+            {
+                Assert.Equal(1, longEvent.Value / 100);
+                Assert.Equal(longEvent.Value + 100, byName[longEvent.Key.Replace("LONG", "SHORT")]);
+            }
+            Assert.Equal(byName.Count, 2 * byName.Keys.Count(n => n.Contains("LONG")));
+        }
+
+        [Fact]
+        public void EqsipAttributeIdsRunOnFrom21001BelowTheRetailIds()
+        {
+            int[] ids = Members.Consts(typeof(EQSIPConstants), ".").Select(c => c.Value)
+                .OfType<int>().Where(v => v > 21000 && v < 22000).OrderBy(v => v).ToArray();
+            Assert.Equal(Enumerable.Range(21001, 28).Concat(new[] { 21998, 21999 }), ids);
+        }
+    }
+}
