@@ -20,7 +20,8 @@ namespace LORVETRO.Constant.Tests
         /// The message codes of one series in a class: the series letters followed by a number.
         /// </summary>
         private static List<KeyValuePair<string, object>> Codes(Type type, string series) =>
-            Members.Consts(type, ".").Where(c => c.Value is string s && Regex.IsMatch(s, "^" + series + "[0-9]+$")).ToList();
+            Members.Consts(type, ".")
+                .Where(c => c.Value is string s && Regex.IsMatch(s, "^" + series + "[0-9]+$")).ToList();
 
         [Fact]
         public void AclModuleNumbersAreSharedOnlyWhereTheClassSaysSo()
