@@ -2,8 +2,7 @@ namespace LORVETRO.Constant
 {
 /// <summary>
 /// Each constant is an access-control module number that a screen checks before allowing an action.
-/// The numbers are not in ascending order and several are shared, so look up the whole class before
-/// picking a new one.
+/// The numbers are not in ascending order, so look up the whole class before picking a new one.
 /// </summary>
 public static class ACLConstants
 {
@@ -36,11 +35,7 @@ public static class ACLConstants
 	public const int C_ACL_Uploads_StateMapping = 155;	// Module meant for Uploading State Mapping
 	public const int C_ACL_Uploads_CityMapping = 156;	// Module meant for Uploading City Mapping
 	public const int C_ACL_Uploads_MasterBank = 157;		//Module meant for uploading Master Banks
-	/// <summary>
-	/// This value is 170, which is also the value of C_ACL_SysBook_Stop. Any check for one of these
-	/// two modules also grants the other.
-	/// </summary>
-	public const int C_ACL_Uploads_MasterDP = 170;		//Module meant for uploading Master DPs
+	public const int C_ACL_Uploads_MasterDP = 158;		//Module meant for uploading Master DPs
 	public const int C_ACL_Uploads_AlternateAddress = 196;		//Module meant for uploading Alternate addresses
 	public const int C_ACL_Uploads_UserStatus = 197;		//Module meant for uploading user status
 	/// <summary>
@@ -127,11 +122,7 @@ public static class ACLConstants
 	public const int C_ACL_HolidayMaster_Import = 75;	// Module meant for importing the Holidaydetails
 	public const int C_ACL_PayoutMaster_View = 76;		// Module meant for viewing the Payout Details
 	public const int C_ACL_PayoutMaster_Import = 77;	// Module meant for importing the Payout details
-	/// <summary>
-	/// This value is 67, which is also C_ACL_SubOptionMaster_View. A role holding either module
-	/// passes a check for the other.
-	/// </summary>
-	public const int C_ACL_OrderStaMaster_View = 67;	// Module meant for viewing the OrderStatus
+	public const int C_ACL_OrderStaMaster_View = 143;	// Module meant for viewing the OrderStatus
 	public const int C_ACL_OrderStaMaster_Edit = 78;	// Module meant for editing the OrderStatus
 	public const int C_ACL_ViewSysOrders_View = 79;	// Module meant for viewing the system orders
 	public const int C_ACL_ModifyNCTDetails_View = 81;	// Module meant for viewing the Non Client type details
@@ -172,15 +163,8 @@ public static class ACLConstants
 	public const int C_ACL_PGChqPaymt_Allowed = 134;	// module for PG cheque paymt updation
 	public const int C_ACL_PGChqPaymtRep_Allowed = 135;	// module for PG cheque report
 	public const int C_ACL_Uploads_Allowed = 136;	// module for uppload
-	/// <summary>
-	/// Module 76 is also C_ACL_PayoutMaster_View, so a check against either name matches the same
-	/// module.
-	/// </summary>
-	public const int C_ACL_PGUserLimitUpload_Allowed = 76;  // Module meant for PGUserLimit Upload
-	/// <summary>
-	/// Module 77 is also C_ACL_PayoutMaster_Import.
-	/// </summary>
-	public const int C_ACL_PGFundsView_Allowed = 77;  // Module meant for PGFunds view
+	public const int C_ACL_PGUserLimitUpload_Allowed = 141;  // Module meant for PGUserLimit Upload
+	public const int C_ACL_PGFundsView_Allowed = 142;  // Module meant for PGFunds view
 	public const int C_ACL_EditHoldings_Allowed = 137;  // Module meant for Edit Holdings
 	public const int C_ACL_TradeBook_Allowed = 138;  // Module meant for TradeBook
 	public const int C_ACL_Files_Allowed = 139;  // Module meant for Files
@@ -197,9 +181,6 @@ public static class ACLConstants
 	public const int C_ACL_TIPending_Reject = 166;		// Module meant for reject an Order
 	public const int C_ACL_TIPending_Approve = 167;		// Module meant for approve an Order
 	public const int C_ACL_SysBook_Cancel = 169;		// Module meant for cancelling an Order
-	/// <summary>
-	/// Module 170 is also C_ACL_Uploads_MasterDP.
-	/// </summary>
 	public const int C_ACL_SysBook_Stop = 170;			// Module meant for allowing Stop SIP
 	//Member Login module
 	public const int C_ACL_MemberDetails_Modify = 38;//Module meant for viewing/modifying the List of BranchCode
@@ -207,32 +188,14 @@ public static class ACLConstants
 	public const int C_ACL_ModUserTemplate_Allowed = 40; //Module meant for modifying User Templates
 
 	//Security Settings
-	public const int C_ACL_2FAVender_Allowed = 63;		   // Module meant for configure 2factor
-	/// <summary>
-	/// Module 64 is also C_ACL_OptionMaster_Add.
-	/// </summary>
-	public const int C_ACL_PasswordPref_Allowed = 64;	  // Module meant for configuare password policy
+	public const int C_ACL_2FAVender_Allowed = 116;		   // Module meant for configure 2factor
+	public const int C_ACL_PasswordPref_Allowed = 117;	  // Module meant for configuare password policy
 	
-	/// <summary>
-	/// Module 65 is also C_ACL_OptionMaster_Edit.
-	/// </summary>
-	public const int C_ACL_WebMenu_Allowed = 65;		  // Module meant for allowing Web Menu
-	/// <summary>
-	/// Module 66 is also C_ACL_OptionMaster_Import.
-	/// </summary>
-	public const int C_ACL_OrganizeWebMenu_Allowed = 66;	// Module meant for allowing Web Menu and Page
-	/// <summary>
-	/// Module 68 is also C_ACL_SubOptionMaster_Add. Number 67 is skipped in this menu block.
-	/// </summary>
-	public const int C_ACL_MobileMenu_Allowed = 68;		// Module meant for allowing Mobile Menu
-	/// <summary>
-	/// Module 69 is also C_ACL_SubOptionMaster_Edit.
-	/// </summary>
-	public const int C_ACL_OrganizeMobileMenu_Allowed = 69;	// Module meant for organizing Mobile Menu
-	/// <summary>
-	/// Module 70 is also C_ACL_SubOptionMaster_Import.
-	/// </summary>
-	public const int C_ACL_OrganizeMobilePage_Allowed = 70;	// Module meant for organizing Mobile Page
+	public const int C_ACL_WebMenu_Allowed = 118;		  // Module meant for allowing Web Menu
+	public const int C_ACL_OrganizeWebMenu_Allowed = 119;	// Module meant for allowing Web Menu and Page
+	public const int C_ACL_MobileMenu_Allowed = 120;		// Module meant for allowing Mobile Menu
+	public const int C_ACL_OrganizeMobileMenu_Allowed = 121;	// Module meant for organizing Mobile Menu
+	public const int C_ACL_OrganizeMobilePage_Allowed = 122;	// Module meant for organizing Mobile Page
 
 	public const int C_ACL_UserProfile_Allowed = 192;		// Module meant for user profile
 
@@ -404,17 +367,10 @@ public static class ACLConstants
 	public const int C_ACL_UploadMemberContactDetail = 455; // Module meant for Upload clientMemberId, ModifiedDate
 
 	#region EDIS
-	/// <summary>
-	/// Module numbers 493 and 494 are shared with C_ACL_IPO_SchJobs_View and C_ACL_IPO_SchJobs_Add.
-	/// </summary>
-	public const int C_ACL_EDIS_SETTLEMENT_MASTER_VIEW = 493; //Module meant for EDISSettlementMaster Configuration Settings
-	public const int C_ACL_EDIS_SETTLEMENT_MASTER_IMPORT = 494; //Module meant for EDISSettlementMaster Configuration Settings
+	public const int C_ACL_EDIS_SETTLEMENT_MASTER_VIEW = 497; //Module meant for EDISSettlementMaster Configuration Settings
+	public const int C_ACL_EDIS_SETTLEMENT_MASTER_IMPORT = 498; //Module meant for EDISSettlementMaster Configuration Settings
 	#endregion EDIS
 	#region IPO Scheduler
-	/// <summary>
-	/// Module 493 is also C_ACL_EDIS_SETTLEMENT_MASTER_VIEW, and 494 is also the EDIS import
-	/// module, so these checks overlap.
-	/// </summary>
 	public const int C_ACL_IPO_SchJobs_View = 493; // Module meant for viewing the Scheduler Jobs for IPO
 	public const int C_ACL_IPO_SchJobs_Add = 494; // Module meant for adding the Scheduler Jobs for IPO
 	public const int C_ACL_IPO_SchJobs_Edit = 495; // Module meant for editing the Scheduler Jobs for IPO	

@@ -983,7 +983,7 @@ namespace LORVETRO.Constant
         //===================== DP =======================
         public const string C_S_IMPORT_DPUPLOAD_CSV_VAL = "DP (csv)";
         public const string C_S_IMPORT_DPUPLOAD_CSV_TEXT = "DP Upload(csv)";
-        public const string C_S_IMPORT_DPUPLOAD_XLS_VAL = "DP (csv)";
+        public const string C_S_IMPORT_DPUPLOAD_XLS_VAL = "DP (excel)";
         public const string C_S_IMPORT_DPUPLOAD_XLS_TEXT = "DP Upload(excel)";
 
 
@@ -1430,7 +1430,7 @@ namespace LORVETRO.Constant
 
         public const int C_V_CACHE_SCHEDULERUSER_MIGRATION_MODE_MASTER = 21;
 
-        public const int C_V_CACHE_SCRIP_MASTER = 22;
+        public const int C_V_CACHE_SCRIP_MASTER = 25;
 
         public const int C_V_CACHE_VTS_COUNTRY_MASTER = 22;
         public const int C_V_CACHE_VTS_STATE_MASTER = 23;

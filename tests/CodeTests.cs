@@ -23,15 +23,19 @@ namespace LORVETRO.Constant.Tests
             Members.Consts(type, ".")
                 .Where(c => c.Value is string s && Regex.IsMatch(s, "^" + series + "[0-9]+$")).ToList();
 
-        [Fact]
-        public void AclModuleNumbersAreSharedOnlyWhereTheClassSaysSo()
+        /// <summary>
+        /// Sets whose values a screen looks up one by one: a shared value lets one entry stand
+        /// for another.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(ACLConstants), ".")]
+        [InlineData(typeof(AdminConstants), "^C_V_CACHE_.*(MASTER|MAPPEDUSERS)$")]
+        [InlineData(typeof(AdminConstants), "^C_S_IMPORT_.*_VAL$")]
+        public void LookupValuesAreUnique(Type type, string namePattern)
         {
-            Dictionary<object, string[]> shared = Shared(Members.Consts(typeof(ACLConstants), "."));
-            Assert.Equal(
-                new[] { 63, 64, 65, 66, 67, 68, 69, 70, 76, 77, 170, 493, 494 },
-                shared.Keys.Cast<int>().OrderBy(v => v));
-            Assert.All(shared.Values, names => Assert.Equal(2, names.Length));
-            Assert.Contains(nameof(ACLConstants.C_ACL_SysBook_Stop), shared[170]);
+            List<KeyValuePair<string, object>> consts = Members.Consts(type, namePattern);
+            Assert.True(consts.Count > 2, type.Name + " " + namePattern);
+            Assert.Empty(Shared(consts));
         }
 
         public static TheoryData<Type, string> MessageSeries => new TheoryData<Type, string>
